@@ -12,12 +12,12 @@ namespace GeneXus.Data.NTier
 {
 	public class Cursor
 	{
-		public readonly string Name, Sql;
+		public readonly string Sql;
 
-		// The SQL names its parameters @p0, @p1, ... in the order execute gives them.
+		// The name is the page's; the SQL names its parameters @p0, @p1, ... in the order execute
+		// gives them.
 		public Cursor(string name, string sql)
 		{
-			Name = name;
 			Sql = sql;
 		}
 	}
