@@ -129,11 +129,11 @@ namespace GeneXus.Programs {
             A316FEQRImageType = H00824_A316FEQRImageType[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
             n316FEQRImageType = H00824_n316FEQRImageType[0];
-            A314FEQRImage_Filename = A316FEQRImageType;
+            A314FEQRImage_Filetype = A316FEQRImageType;
             A315FEQRImageName = H00824_A315FEQRImageName[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A315FEQRImageName", A315FEQRImageName);
             n315FEQRImageName = H00824_n315FEQRImageName[0];
-            A314FEQRImage_Filetype = A315FEQRImageName;
+            A314FEQRImage_Filename = A315FEQRImageName;
             A5FEIDDocSerie = H00824_A5FEIDDocSerie[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A5FEIDDocSerie", A5FEIDDocSerie);
             n5FEIDDocSerie = H00824_n5FEIDDocSerie[0];
