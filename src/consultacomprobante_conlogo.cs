@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
          while ( (pr_default.getStatus(1) != 101) )
          {
             A1EmpresaId = H00823_A1EmpresaId[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( A1EmpresaId, 18, 0)));
             A40000EmpresaLogo_GXI = H00823_A40000EmpresaLogo_GXI[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A40000EmpresaLogo_GXI", A40000EmpresaLogo_GXI);
             n40000EmpresaLogo_GXI = H00823_n40000EmpresaLogo_GXI[0];
@@ -118,13 +118,13 @@ namespace GeneXus.Programs {
          while ( (pr_default.getStatus(2) != 101) )
          {
             A3FECabId = H00824_A3FECabId[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 15, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( A3FECabId, 15, 0)));
             A2FEFechaAlta = H00824_A2FEFechaAlta[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A2FEFechaAlta", context.localUtil.Format(A2FEFechaAlta, "99/99/99"));
             A1EmpresaId = H00824_A1EmpresaId[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( A1EmpresaId, 18, 0)));
             A310FEFacturaEsExterna = H00824_A310FEFacturaEsExterna[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A310FEFacturaEsExterna", StringUtil.Str( (decimal)(A310FEFacturaEsExterna), 1, 0));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A310FEFacturaEsExterna", StringUtil.Str( A310FEFacturaEsExterna, 1, 0));
             n310FEFacturaEsExterna = H00824_n310FEFacturaEsExterna[0];
             A316FEQRImageType = H00824_A316FEQRImageType[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
@@ -138,16 +138,16 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A5FEIDDocSerie", A5FEIDDocSerie);
             n5FEIDDocSerie = H00824_n5FEIDDocSerie[0];
             A6FEIDDocNro = H00824_A6FEIDDocNro[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A6FEIDDocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A6FEIDDocNro), 7, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A6FEIDDocNro", StringUtil.LTrim( StringUtil.Str( A6FEIDDocNro, 7, 0)));
             n6FEIDDocNro = H00824_n6FEIDDocNro[0];
             A4FEIDDocTipoCFE = H00824_A4FEIDDocTipoCFE[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)));
             n4FEIDDocTipoCFE = H00824_n4FEIDDocTipoCFE[0];
             A27FERECDocRecep = H00824_A27FERECDocRecep[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A27FERECDocRecep", A27FERECDocRecep);
             n27FERECDocRecep = H00824_n27FERECDocRecep[0];
             A25FERECTipoDocRecep = H00824_A25FERECTipoDocRecep[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A25FERECTipoDocRecep", StringUtil.LTrim( StringUtil.Str( (decimal)(A25FERECTipoDocRecep), 2, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A25FERECTipoDocRecep", StringUtil.LTrim( StringUtil.Str( A25FERECTipoDocRecep, 2, 0)));
             n25FERECTipoDocRecep = H00824_n25FERECTipoDocRecep[0];
             A26FERECCodPaisRecep = H00824_A26FERECCodPaisRecep[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A26FERECCodPaisRecep", A26FERECCodPaisRecep);
@@ -174,16 +174,16 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A55FETOTMntPagar", StringUtil.LTrim( StringUtil.Str( A55FETOTMntPagar, 18, 2)));
             n55FETOTMntPagar = H00824_n55FETOTMntPagar[0];
             A14FEEMIRUCEmisor = H00824_A14FEEMIRUCEmisor[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A14FEEMIRUCEmisor), 12, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( A14FEEMIRUCEmisor, 12, 0)));
             n14FEEMIRUCEmisor = H00824_n14FEEMIRUCEmisor[0];
             A107FECAENA = H00824_A107FECAENA[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A107FECAENA", StringUtil.LTrim( StringUtil.Str( (decimal)(A107FECAENA), 11, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A107FECAENA", StringUtil.LTrim( StringUtil.Str( A107FECAENA, 11, 0)));
             n107FECAENA = H00824_n107FECAENA[0];
             A106FECAEHnro = H00824_A106FECAEHnro[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A106FECAEHnro", StringUtil.LTrim( StringUtil.Str( (decimal)(A106FECAEHnro), 7, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A106FECAEHnro", StringUtil.LTrim( StringUtil.Str( A106FECAEHnro, 7, 0)));
             n106FECAEHnro = H00824_n106FECAEHnro[0];
             A105FECAEDnro = H00824_A105FECAEDnro[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A105FECAEDnro", StringUtil.LTrim( StringUtil.Str( (decimal)(A105FECAEDnro), 7, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A105FECAEDnro", StringUtil.LTrim( StringUtil.Str( A105FECAEDnro, 7, 0)));
             n105FECAEDnro = H00824_n105FECAEDnro[0];
             A314FEQRImage = H00824_A314FEQRImage[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A314FEQRImage", A314FEQRImage);
@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
             // amount to pay.
             if ( ( A4FEIDDocTipoCFE == 181 ) || ( A4FEIDDocTipoCFE == 281 ) )
             {
-               AV21MontoQR = (decimal)(0.00m);
+               AV21MontoQR = 0.00m;
             }
             else if ( ( A4FEIDDocTipoCFE == 182 ) || ( A4FEIDDocTipoCFE == 282 ) )
             {
@@ -301,7 +301,7 @@ namespace GeneXus.Programs {
             // The link is built as comma-separated fields in a fixed order: issuer RUT, document
             // type, trimmed series, number, QR amount with two decimals, date, and the encoded
             // hash. The day, month and year are joined by "%2F", an encoded '/'.
-            AV23qr_url = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?" + StringUtil.Trim( StringUtil.Str( (decimal)(A14FEEMIRUCEmisor), 12, 0)) + "," + StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)) + "," + StringUtil.Trim( A5FEIDDocSerie) + "," + StringUtil.Trim( StringUtil.Str( (decimal)(A6FEIDDocNro), 7, 0)) + "," + StringUtil.Trim( StringUtil.Str( AV21MontoQR, 17, 2)) + "," + GXt_char1 + "%2F" + GXt_char2 + "%2F" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV12FECabTmstFirma)), 10, 0)) + "," + AV34Fehash;
+            AV23qr_url = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?" + StringUtil.Trim( StringUtil.Str( A14FEEMIRUCEmisor, 12, 0)) + "," + StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)) + "," + StringUtil.Trim( A5FEIDDocSerie) + "," + StringUtil.Trim( StringUtil.Str( A6FEIDDocNro, 7, 0)) + "," + StringUtil.Trim( StringUtil.Str( AV21MontoQR, 17, 2)) + "," + GXt_char1 + "%2F" + GXt_char2 + "%2F" + StringUtil.Trim( StringUtil.Str( DateTimeUtil.Year( AV12FECabTmstFirma), 10, 0)) + "," + AV34Fehash;
             AV8data = AV23qr_url;
             AV22QR = A314FEQRImage;
             context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgavQr_Internalname, "Bitmap", (String.IsNullOrEmpty(StringUtil.RTrim( AV22QR)) ? AV35Qr_GXI : context.convertURL( context.PathToRelativeUrl( AV22QR))));
@@ -311,11 +311,11 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgavQr_Internalname, "Bitmap", (String.IsNullOrEmpty(StringUtil.RTrim( AV22QR)) ? AV35Qr_GXI : context.convertURL( context.PathToRelativeUrl( AV22QR))));
             // Str pads the number to width 11, so the caption can hold leading spaces after the
             // "nro." text.
-            lblTextblockconstancia_Caption = "Constancia  nro. " + StringUtil.Str( (decimal)(A107FECAENA), 11, 0);
+            lblTextblockconstancia_Caption = "Constancia  nro. " + StringUtil.Str( A107FECAENA, 11, 0);
             context.httpAjaxContext.ajax_rsp_assign_prop("", false, lblTextblockconstancia_Internalname, "Caption", lblTextblockconstancia_Caption);
             // The range bounds are padded to width 7 and are not trimmed. Only the series is
             // trimmed.
-            lblTextblockserie_Caption = "Serie " + StringUtil.Trim( A5FEIDDocSerie) + " Del " + StringUtil.Str( (decimal)(A105FECAEDnro), 7, 0) + " al " + StringUtil.Str( (decimal)(A106FECAEHnro), 7, 0);
+            lblTextblockserie_Caption = "Serie " + StringUtil.Trim( A5FEIDDocSerie) + " Del " + StringUtil.Str( A105FECAEDnro, 7, 0) + " al " + StringUtil.Str( A106FECAEHnro, 7, 0);
             context.httpAjaxContext.ajax_rsp_assign_prop("", false, lblTextblockserie_Internalname, "Caption", lblTextblockserie_Caption);
             pr_default.readNext(2);
          }
@@ -349,8 +349,8 @@ namespace GeneXus.Programs {
             sStyleString = "";
             // The outer table has a fixed size of 950 by 650 pixels. Content that grows beyond
             // this overflows the layout.
-            sStyleString = sStyleString + " height: "+StringUtil.LTrim( StringUtil.Str( (decimal)(950), 10, 0))+"px;";
-            sStyleString = sStyleString + " width: "+StringUtil.LTrim( StringUtil.Str( (decimal)(650), 10, 0))+"px;";
+            sStyleString = sStyleString + " height: "+StringUtil.LTrim( StringUtil.Str( 950, 10, 0))+"px;";
+            sStyleString = sStyleString + " width: "+StringUtil.LTrim( StringUtil.Str( 650, 10, 0))+"px;";
             GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", 0);
             context.WriteHtmlText( "<tbody>") ;
             context.WriteHtmlText( "<tr>") ;
@@ -366,9 +366,9 @@ namespace GeneXus.Programs {
 
       protected void sendrow_802( )
       {
-         nGXsfl_80_idx = (int)(nGXsfl_80_idx+1);
+         nGXsfl_80_idx = nGXsfl_80_idx+1;
          // The row's control ids are made from the grid name and the row number.
-         sGXsfl_80_idx = subGrid1_Internalname + "_" + StringUtil.StringReplace( StringUtil.Str( (decimal)(nGXsfl_80_idx), 4, 0), " ", "0");
+         sGXsfl_80_idx = subGrid1_Internalname + "_" + StringUtil.StringReplace( StringUtil.Str( nGXsfl_80_idx, 4, 0), " ", "0");
          edtDETNroLinDet_Internalname = "DETNROLINDET_" + sGXsfl_80_idx;
          edtDETNomItem_Internalname = "DETNOMITEM_" + sGXsfl_80_idx;
          edtDETCantidad_Internalname = "DETCANTIDAD_" + sGXsfl_80_idx;
@@ -379,7 +379,7 @@ namespace GeneXus.Programs {
          subGrid1_Linesclass = subGrid1_Class + ((subGrid1_Backcolorstyle == 3) ? (((nGXsfl_80_idx % 2) == 0) ? "Even" : "Odd") : "");
          Grid1Row = new GXWebRow();
          Grid1Row.Class = subGrid1_Linesclass;
-         Grid1Row.AddColumnProperties( edtDETNroLinDet_Internalname, StringUtil.LTrim( StringUtil.Str( (decimal)(A56DETNroLinDet), 4, 0)));
+         Grid1Row.AddColumnProperties( edtDETNroLinDet_Internalname, StringUtil.LTrim( StringUtil.Str( A56DETNroLinDet, 4, 0)));
          Grid1Row.AddColumnProperties( edtDETNomItem_Internalname, A61DETNomItem);
          Grid1Row.AddColumnProperties( edtDETCantidad_Internalname, StringUtil.LTrim( StringUtil.Str( A63DETCantidad, 18, 2)));
          Grid1Row.AddColumnProperties( edtDETUniMed_Internalname, A64DETUniMed);
@@ -472,7 +472,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<tbody><tr><td>") ;
             GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "RUC");
             context.WriteHtmlText( "</td><td>") ;
-            GxWebStd.gx_single_line_edit( context, edtFEEMIRUCEmisor_Internalname, StringUtil.LTrim( StringUtil.Str( (decimal)(A14FEEMIRUCEmisor), 12, 0)), 0);
+            GxWebStd.gx_single_line_edit( context, edtFEEMIRUCEmisor_Internalname, StringUtil.LTrim( StringUtil.Str( A14FEEMIRUCEmisor, 12, 0)), 0);
             context.WriteHtmlText( "</td></tr></tbody></table>") ;
          }
       }
@@ -492,13 +492,13 @@ namespace GeneXus.Programs {
             GxWebStd.gx_label_ctrl( context, lblTextblock6_Internalname, "Forma de pago");
             context.WriteHtmlText( "</td></tr><tr><td>") ;
             // The two combos have no item lists here, so they show the stored code.
-            GxWebStd.gx_single_line_edit( context, cmbFEIDDocTipoCFE_Internalname, StringUtil.LTrim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)), 0);
+            GxWebStd.gx_single_line_edit( context, cmbFEIDDocTipoCFE_Internalname, StringUtil.LTrim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)), 0);
             context.WriteHtmlText( "</td><td>") ;
             GxWebStd.gx_single_line_edit( context, edtFEIDDocSerie_Internalname, A5FEIDDocSerie, 0);
             context.WriteHtmlText( "</td><td>") ;
-            GxWebStd.gx_single_line_edit( context, edtFEIDDocNro_Internalname, StringUtil.LTrim( StringUtil.Str( (decimal)(A6FEIDDocNro), 7, 0)), 0);
+            GxWebStd.gx_single_line_edit( context, edtFEIDDocNro_Internalname, StringUtil.LTrim( StringUtil.Str( A6FEIDDocNro, 7, 0)), 0);
             context.WriteHtmlText( "</td><td>") ;
-            GxWebStd.gx_single_line_edit( context, cmbFEIDDocFmaPago_Internalname, StringUtil.LTrim( StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 4, 0)), 0);
+            GxWebStd.gx_single_line_edit( context, cmbFEIDDocFmaPago_Internalname, StringUtil.LTrim( StringUtil.Str( A12FEIDDocFmaPago, 4, 0)), 0);
             context.WriteHtmlText( "</td></tr></tbody></table>") ;
          }
       }

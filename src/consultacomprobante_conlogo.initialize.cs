@@ -129,7 +129,7 @@ namespace GeneXus.Programs
 			subGrid1_Allowselection = 0;
 			subGrid1_Width = 100;
 			// The grid title background colour is an RGB value held in an int.
-			subGrid1_Titlebackcolor = (int)(0x004682B4);
+			subGrid1_Titlebackcolor = 0x004682B4;
 			subGrid1_Class = "Grid";
 			subGrid1_Backcolorstyle = 3;
 			// These default captions are fixed text and can be overwritten before rendering.

@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         AV9Texto = StringUtil.StringReplace( StringUtil.Str( (decimal)(AV8Numero), 2, 0), " ", "0");
+         AV9Texto = StringUtil.StringReplace( StringUtil.Str( AV8Numero, 2, 0), " ", "0");
       }
 
       private short AV8Numero ;
