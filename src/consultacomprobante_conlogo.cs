@@ -292,16 +292,14 @@ namespace GeneXus.Programs {
             {
                AV21MontoQR = A55FETOTMntPagar;
             }
-            GXt_char1 = AV23qr_url;
             // The day and month are converted to strings separately here. The year is appended as
             // a plain trimmed number in the URL below.
-            new prcconvnumeroastring2d(context ).execute(  (short)(DateTimeUtil.Day( AV12FECabTmstFirma)), out  GXt_char1) ;
-            GXt_char2 = AV23qr_url;
-            new prcconvnumeroastring2d(context ).execute(  (short)(DateTimeUtil.Month( AV12FECabTmstFirma)), out  GXt_char2) ;
+            new prcconvnumeroastring2d(context ).execute(  (short)(DateTimeUtil.Day( AV12FECabTmstFirma)), out  sDay) ;
+            new prcconvnumeroastring2d(context ).execute(  (short)(DateTimeUtil.Month( AV12FECabTmstFirma)), out  sMonth) ;
             // The link is built as comma-separated fields in a fixed order: issuer RUT, document
             // type, trimmed series, number, QR amount with two decimals, date, and the encoded
             // hash. The day, month and year are joined by "%2F", an encoded '/'.
-            AV23qr_url = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?" + StringUtil.Trim( StringUtil.Str( A14FEEMIRUCEmisor, 12, 0)) + "," + StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)) + "," + StringUtil.Trim( A5FEIDDocSerie) + "," + StringUtil.Trim( StringUtil.Str( A6FEIDDocNro, 7, 0)) + "," + StringUtil.Trim( StringUtil.Str( AV21MontoQR, 17, 2)) + "," + GXt_char1 + "%2F" + GXt_char2 + "%2F" + StringUtil.Trim( StringUtil.Str( DateTimeUtil.Year( AV12FECabTmstFirma), 10, 0)) + "," + AV34Fehash;
+            AV23qr_url = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?" + StringUtil.Trim( StringUtil.Str( A14FEEMIRUCEmisor, 12, 0)) + "," + StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)) + "," + StringUtil.Trim( A5FEIDDocSerie) + "," + StringUtil.Trim( StringUtil.Str( A6FEIDDocNro, 7, 0)) + "," + StringUtil.Trim( StringUtil.Str( AV21MontoQR, 17, 2)) + "," + sDay + "%2F" + sMonth + "%2F" + StringUtil.Trim( StringUtil.Str( DateTimeUtil.Year( AV12FECabTmstFirma), 10, 0)) + "," + AV34Fehash;
             AV8data = AV23qr_url;
             AV22QR = A314FEQRImage;
             context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgavQr_Internalname, "Bitmap", (String.IsNullOrEmpty(StringUtil.RTrim( AV22QR)) ? AV35Qr_GXI : context.convertURL( context.PathToRelativeUrl( AV22QR))));
@@ -648,7 +646,7 @@ namespace GeneXus.Programs {
          A314FEQRImage_Filetype, A315FEQRImageName, A316FEQRImageType, A333EmpresaLogo, A34FETOTTpoMoneda,
          A40000EmpresaLogo_GXI, A5FEIDDocSerie, A61DETNomItem, A64DETUniMed, AV17FEEMITelefono, AV19FEIDDocSerie,
          AV22QR, AV23qr_url, AV25TIPO, AV27EmpresaLogo, AV31Empresalogo_GXI, AV34Fehash, AV35Qr_GXI, AV8data,
-         ClassString, EvtGridId, EvtRowId, FormProcess, GXKey, GX_FocusControl, GXt_char1, GXt_char2, ROClassString,
+         ClassString, EvtGridId, EvtRowId, FormProcess, GXKey, GX_FocusControl, ROClassString,
          StyleString, TempTags, cmbFEIDDocFmaPago_Internalname, cmbFEIDDocFmaPago_Jsonclick,
          cmbFEIDDocTipoCFE_Internalname, cmbFEIDDocTipoCFE_Jsonclick, edtDETCantidad_Internalname,
          edtDETCantidad_Jsonclick, edtDETMontoItem_Internalname, edtDETMontoItem_Jsonclick, edtDETNomItem_Internalname,
@@ -682,8 +680,8 @@ namespace GeneXus.Programs {
          lblTextblocknombre_Caption, lblTextblocknombre_Internalname, lblTextblocknombre_Jsonclick,
          lblTextblockreceptor1_Caption, lblTextblockreceptor1_Internalname, lblTextblockreceptor1_Jsonclick,
          lblTextblockreceptor_Caption, lblTextblockreceptor_Internalname, lblTextblockreceptor_Jsonclick,
-         lblTextblockserie_Caption, lblTextblockserie_Internalname, lblTextblockserie_Jsonclick, sDynURL, sEvt,
-         sEvtType, sGXsfl_80_idx, sPrefix, sStyleString, scmdbuf, subGrid1_Class, subGrid1_Internalname,
+         lblTextblockserie_Caption, lblTextblockserie_Internalname, lblTextblockserie_Jsonclick, sDay, sDynURL, sEvt,
+         sEvtType, sGXsfl_80_idx, sMonth, sPrefix, sStyleString, scmdbuf, subGrid1_Class, subGrid1_Internalname,
          subGrid1_Linesclass, tblTable10_Internalname, tblTable11_Internalname, tblTable12_Internalname,
          tblTable13_Internalname, tblTable1_Internalname, tblTable2_Internalname, tblTable3_Internalname,
          tblTable4_Internalname, tblTable5_Internalname, tblTable6_Internalname, tblTable7_Internalname,

@@ -338,8 +338,8 @@ namespace GeneXus.Programs
 			AV12FECabTmstFirma = DateTime.MinValue;
 			AV34Fehash = "";
 			AV23qr_url = "";
-			GXt_char1 = "";
-			GXt_char2 = "";
+			sDay = "";
+			sMonth = "";
 			AV8data = "";
 			AV35Qr_GXI = "";
 			sStyleString = "";
