@@ -364,17 +364,17 @@ namespace GeneXus.Programs {
 
       protected void sendrow_802( )
       {
-         nGXsfl_80_idx = nGXsfl_80_idx+1;
+         nGrid1RowNumber = nGrid1RowNumber+1;
          // The row's control ids are made from the grid name and the row number.
-         sGXsfl_80_idx = subGrid1_Internalname + "_" + StringUtil.StringReplace( StringUtil.Str( nGXsfl_80_idx, 4, 0), " ", "0");
-         edtDETNroLinDet_Internalname = "DETNROLINDET_" + sGXsfl_80_idx;
-         edtDETNomItem_Internalname = "DETNOMITEM_" + sGXsfl_80_idx;
-         edtDETCantidad_Internalname = "DETCANTIDAD_" + sGXsfl_80_idx;
-         edtDETUniMed_Internalname = "DETUNIMED_" + sGXsfl_80_idx;
-         edtDETPrecioUnitario_Internalname = "DETPRECIOUNITARIO_" + sGXsfl_80_idx;
-         edtDETMontoItem_Internalname = "DETMONTOITEM_" + sGXsfl_80_idx;
+         sGrid1RowId = subGrid1_Internalname + "_" + StringUtil.StringReplace( StringUtil.Str( nGrid1RowNumber, 4, 0), " ", "0");
+         edtDETNroLinDet_Internalname = "DETNROLINDET_" + sGrid1RowId;
+         edtDETNomItem_Internalname = "DETNOMITEM_" + sGrid1RowId;
+         edtDETCantidad_Internalname = "DETCANTIDAD_" + sGrid1RowId;
+         edtDETUniMed_Internalname = "DETUNIMED_" + sGrid1RowId;
+         edtDETPrecioUnitario_Internalname = "DETPRECIOUNITARIO_" + sGrid1RowId;
+         edtDETMontoItem_Internalname = "DETMONTOITEM_" + sGrid1RowId;
          // Back colour style 3 alternates the class of odd and even lines.
-         subGrid1_Linesclass = subGrid1_Class + ((subGrid1_Backcolorstyle == 3) ? (((nGXsfl_80_idx % 2) == 0) ? "Even" : "Odd") : "");
+         subGrid1_Linesclass = subGrid1_Class + ((subGrid1_Backcolorstyle == 3) ? (((nGrid1RowNumber % 2) == 0) ? "Even" : "Odd") : "");
          Grid1Row = new GXWebRow();
          Grid1Row.Class = subGrid1_Linesclass;
          Grid1Row.AddColumnProperties( edtDETNroLinDet_Internalname, StringUtil.LTrim( StringUtil.Str( A56DETNroLinDet, 4, 0)));
@@ -681,7 +681,7 @@ namespace GeneXus.Programs {
          lblTextblockreceptor1_Caption, lblTextblockreceptor1_Internalname, lblTextblockreceptor1_Jsonclick,
          lblTextblockreceptor_Caption, lblTextblockreceptor_Internalname, lblTextblockreceptor_Jsonclick,
          lblTextblockserie_Caption, lblTextblockserie_Internalname, lblTextblockserie_Jsonclick, sDay, sDynURL, sEvt,
-         sEvtType, sGXsfl_80_idx, sMonth, sPrefix, sStyleString, scmdbuf, subGrid1_Class, subGrid1_Internalname,
+         sEvtType, sGrid1RowId, sMonth, sPrefix, sStyleString, scmdbuf, subGrid1_Class, subGrid1_Internalname,
          subGrid1_Linesclass, tblTable10_Internalname, tblTable11_Internalname, tblTable12_Internalname,
          tblTable13_Internalname, tblTable1_Internalname, tblTable2_Internalname, tblTable3_Internalname,
          tblTable4_Internalname, tblTable5_Internalname, tblTable6_Internalname, tblTable7_Internalname,
@@ -693,7 +693,7 @@ namespace GeneXus.Programs {
          n5FEIDDocSerie, n6FEIDDocNro ;
       private short A12FEIDDocFmaPago, A25FERECTipoDocRecep, A310FEFacturaEsExterna, A4FEIDDocTipoCFE, A56DETNroLinDet ;
       private int A105FECAEDnro, A106FECAEHnro, A6FEIDDocNro, AV18FEIDDocNro, edtavFeemitelefono_Enabled,
-         nGXsfl_80_idx, subGrid1_Allowcollapsing, subGrid1_Allowselection, subGrid1_Backcolorstyle,
+         nGrid1RowNumber, subGrid1_Allowcollapsing, subGrid1_Allowselection, subGrid1_Backcolorstyle,
          subGrid1_Titlebackcolor, subGrid1_Width ;
       private long A107FECAENA, A14FEEMIRUCEmisor, A1EmpresaId, A3FECabId, AV11FECabID, AV5EmpresaId ;
       private decimal A36FETOTMntNoGrv, A40FETOTMntNetoIvaTasaMin, A41FETOTMntNetoIVATasaBasica, A45FETOTMntIVATasaMin,
